@@ -1,0 +1,4 @@
+global using NXOpen;
+#if NXOLD
+    global using Globals;
+#endif
