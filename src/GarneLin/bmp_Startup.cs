@@ -2,17 +2,9 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Windows.Forms;
 using NXOpen;
-using NXOpen.Assemblies;
-using NXOpen.Drawings;
 using NXOpen.UF;
-using NXOpen.Features;
-using NXOpen.Positioning;
-using NXOpen.Utilities;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using NXOpen.BlockStyler;
-using Excel = Microsoft.Office.Interop.Excel;
-using ADODB;
 
 
 namespace GarneLin
