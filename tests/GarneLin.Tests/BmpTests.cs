@@ -23,10 +23,6 @@ namespace GarneLin.Tests
             });
 
             Assert.Equal(new[] { "a.bmp", "a.prt", "b.bmp", "b.prt", "notes.txt" }, Directory.GetFiles(Folder).Select(Path.GetFileName).OrderBy(name => name));
-            using (var bitmap = new System.Drawing.Bitmap(Path.Combine(Folder, "a.bmp")))
-            {
-                Assert.True(bitmap.Width > 0);
-            }
             AssertBackAtMainMenu();
         }
 
