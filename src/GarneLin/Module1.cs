@@ -20,8 +20,8 @@ namespace GarneLin
             }
         }
 
-        // The .prt files directly in folder. When there is none to work on, the folder being empty, missing or
-        // without .prt files, it says why in lines and returns null.
+        // The .prt files directly in folder. When there is none to work on (the folder field empty or not an
+        // existing folder, or no .prt file in it), it says why in lines and returns null.
         public static string[] PartFiles(string folder, ListBox.ObjectCollection lines)
         {
             lines.Clear();
