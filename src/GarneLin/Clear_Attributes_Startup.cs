@@ -25,6 +25,7 @@ namespace GarneLin
             Dispose();
             var form = new Clear_Attribute_Form1();
             form.ShowDialog();
+            form.Dispose();
         }
 
         private void PDF_Startup_FormClosed(object sender, FormClosedEventArgs e)

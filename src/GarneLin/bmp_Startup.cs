@@ -36,6 +36,7 @@ namespace GarneLin
             bmp_Form1 bmp_form = new bmp_Form1();
             // ShowDialog blocks until bmp_Form1 is closed.
             bmp_form.ShowDialog();
+            bmp_form.Dispose();
         }
 
         private void bmp_Startup_FormClosed(System.Object sender, System.Windows.Forms.FormClosedEventArgs e)
