@@ -28,7 +28,7 @@ namespace GarneLin
             form.Dispose();
         }
 
-        private void PDF_Startup_FormClosed(object sender, FormClosedEventArgs e)
+        private void Clear_Attributes_Startup_FormClosed(object sender, FormClosedEventArgs e)
         {
             Module1.gotomain(this);
         }
@@ -37,7 +37,7 @@ namespace GarneLin
         {
             // Closing by any path, including the window's close box, returns to the main menu
             // through the same call as the Main Menu button.
-            FormClosed += PDF_Startup_FormClosed;
+            FormClosed += Clear_Attributes_Startup_FormClosed;
             InitializeComponent();
         }
     }
