@@ -1,10 +1,5 @@
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Windows.Forms;
-using NXOpen;
-using NXOpen.UF;
-using System.Xml.XPath;
-using System.Xml.Xsl;
 
 
 namespace GarneLin
